@@ -434,6 +434,20 @@ namespace GALVENO.Winform
             ChangZoom(toolStripMenuItem10);
         }
 
+        // 缩放当前页面：只勾选选中的菜单项，按其文字中的百分比缩放
+        private void ChangZoom(ToolStripMenuItem item)
+        {
+            foreach (ToolStripMenuItem zoomItem in 放大与缩小ToolStripMenuItem.DropDownItems)
+            {
+                zoomItem.Checked = (zoomItem == item);
+            }
+            v = int.Parse(item.Text.Replace("&", "").TrimEnd('%'));
+            value = v;
+            //ExecWB(OLECMDID_OPTICAL_ZOOM = 63, OLECMDEXECOPT_DONTPROMPTUSER = 2, ref value, ref obj)
+            object activeX = this.getCurrentBrowser().ActiveXInstance;
+            activeX.GetType().InvokeMember("ExecWB", System.Reflection.BindingFlags.InvokeMethod, null, activeX, new object[] { 63, 2, value, obj });
+        }
+
         // “操作” 菜单
 
         // 前一页面

@@ -1,0 +1,298 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace GALVENO.Winform.Tests
+{
+    // Drives Form1 as the program joins it: menu items are clicked, and the browser control's part
+    // (it has no page engine under Mono) is played by raising the form's own handlers.
+    public class Form1Tests
+    {
+        const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
+
+        static Form1 Open()
+        {
+            var form = new Form1();
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        static T Field<T>(Form1 form, string name) => (T)typeof(Form1).GetField(name, Private).GetValue(form);
+
+        static ToolStripMenuItem Item(Form1 form, string name) => Field<ToolStripMenuItem>(form, name);
+
+        static TabControl Tabs(Form1 form) => Field<TabControl>(form, "tabControl1");
+
+        static WebBrowser Browser(TabPage tab) => (WebBrowser)tab.Controls[0];
+
+        static object Raise(Form1 form, string method, params object[] args)
+        {
+            try
+            {
+                return typeof(Form1).GetMethod(method, Private).Invoke(form, args);
+            }
+            catch (TargetInvocationException e)
+            {
+                ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+                throw;
+            }
+        }
+
+        // Opens pop-ups from the selected tab until there are `count` tabs, titled "0", "1", ...
+        static TabControl WithTabs(Form1 form, int count)
+        {
+            var tabs = Tabs(form);
+            while (tabs.TabCount < count)
+            {
+                Raise(form, "tempBrowser_NewWindow", Browser(tabs.SelectedTab), new CancelEventArgs());
+            }
+            for (int i = 0; i < count; i++)
+            {
+                tabs.TabPages[i].Text = i.ToString();
+            }
+            return tabs;
+        }
+
+        static string Titles(TabControl tabs) => string.Join(",", tabs.TabPages.Cast<TabPage>().Select(t => t.Text));
+
+        [Fact]
+        public void Start_ReadsConfigAndOpensTheHomeTab()
+        {
+            using (var form = Open())
+            {
+                Assert.True(form.Visible);
+                Assert.Equal("http://sys.portal.example/index.aspx", Field<string>(form, "_localXmlUrl"));
+                Assert.Equal("SnippingTool.exe", Field<string>(form, "_localXmlFileUrl"));
+                Assert.Contains("版权所有", Field<ToolStripStatusLabel>(form, "toolStripStatusLabel4").Text);
+                Assert.StartsWith(DateTime.Now.ToString("yyyy年MM月dd日"), Field<ToolStripStatusLabel>(form, "toolStripStatusLabel5").Text);
+                var tabs = Tabs(form);
+                Assert.Equal(1, tabs.TabCount);
+                Assert.Same(Field<WebBrowser>(form, "tempBrowser"), Browser(tabs.SelectedTab));
+            }
+        }
+
+        [Fact]
+        public void Navigated_TitlesTheTabWithThePageTitleCutToEight()
+        {
+            using (var form = Open())
+            {
+                var tab = Tabs(form).SelectedTab;
+                tab.Text = "old";
+                Raise(form, "tempBrowser_Navigated", Browser(tab), new WebBrowserNavigatedEventArgs(new Uri("http://sys.portal.example/index.aspx")));
+                // No engine, no page title.
+                Assert.Equal(Browser(tab).DocumentTitle, tab.Text);
+
+                Assert.Equal("ABCDEFGH", Raise(form, "newstring", "ABCDEFGHIJ"));
+                Assert.Equal("ABCDEFGH", Raise(form, "newstring", "ABCDEFGH"));
+                Assert.Equal("情报通", Raise(form, "newstring", "情报通"));
+            }
+        }
+
+        [Fact]
+        public void ProgressChanged_ShowsBarAndPercentUntilTheLoadIsComplete()
+        {
+            using (var form = Open())
+            {
+                var bar = Field<ToolStripProgressBar>(form, "toolStripProgressBar2");
+                var percent = Field<ToolStripStatusLabel>(form, "toolStripStatusLabel6");
+                var browser = Browser(Tabs(form).SelectedTab);
+
+                Raise(form, "tempBrowser_ProgressChanged", browser, new WebBrowserProgressChangedEventArgs(2500, 10000));
+                Assert.Equal("25%", percent.Text);
+                Assert.True(bar.Visible && percent.Visible);
+
+                Raise(form, "tempBrowser_ProgressChanged", browser, new WebBrowserProgressChangedEventArgs(10000, 10000));
+                Assert.Equal("100%", percent.Text);
+
+                // The end of a load that is not complete leaves the bar up.
+                Raise(form, "tempBrowser_ProgressChanged", browser, new WebBrowserProgressChangedEventArgs(-1, 10000));
+                Assert.NotEqual(WebBrowserReadyState.Complete, browser.ReadyState);
+                Assert.True(bar.Visible && percent.Visible);
+                Assert.Equal("100%", percent.Text);
+            }
+        }
+
+        [Fact]
+        public void NewWindow_OpensThePopUpAsASelectedTab()
+        {
+            using (var form = Open())
+            {
+                var tabs = Tabs(form);
+                var e = new CancelEventArgs();
+                Raise(form, "tempBrowser_NewWindow", Browser(tabs.SelectedTab), e);
+
+                Assert.True(e.Cancel);
+                Assert.Equal(2, tabs.TabCount);
+                Assert.Equal(1, tabs.SelectedIndex);
+                Assert.IsType<WebBrowser>(tabs.SelectedTab.Controls[0]);
+            }
+        }
+
+        [Fact]
+        public void SwitchTabs_MovesOneTabAndFallsBackToTheLast()
+        {
+            using (var form = Open())
+            {
+                var tabs = WithTabs(form, 3);
+                Assert.Equal(2, tabs.SelectedIndex);
+
+                Item(form, "后一页面ToolStripMenuItem").PerformClick();
+                Assert.Equal(1, tabs.SelectedIndex);
+                Item(form, "前一页面ToolStripMenuItem").PerformClick();
+                Assert.Equal(2, tabs.SelectedIndex);
+                Item(form, "前一页面ToolStripMenuItem").PerformClick();
+                Assert.Equal(2, tabs.SelectedIndex);
+
+                tabs.SelectedIndex = 0;
+                Item(form, "后一页面ToolStripMenuItem").PerformClick();
+                Assert.Equal(2, tabs.SelectedIndex);
+            }
+        }
+
+        [Fact]
+        public void CloseLeftRightOther_KeepTheSelectedTab()
+        {
+            using (var form = Open())
+            {
+                var tabs = WithTabs(form, 5);
+                tabs.SelectedIndex = 2;
+                Item(form, "mclosedleft").PerformClick();
+                Assert.Equal("2,3,4", Titles(tabs));
+
+                tabs = WithTabs(form, 5);
+                tabs.SelectedIndex = 2;
+                Item(form, "mclosedright").PerformClick();
+                Assert.Equal("0,1,2", Titles(tabs));
+
+                tabs = WithTabs(form, 5);
+                tabs.SelectedIndex = 2;
+                Item(form, "mclosedOther").PerformClick();
+                Assert.Equal("2", Titles(tabs));
+            }
+        }
+
+        [Fact]
+        public void CloseSelected_DoubleClickAndCloseAll_RemoveTabs()
+        {
+            using (var form = Open())
+            {
+                var tabs = WithTabs(form, 4);
+                tabs.SelectedIndex = 0;
+                Item(form, "关闭选中选项卡ToolStripMenuItem").PerformClick();
+                Assert.Equal("1,2,3", Titles(tabs));
+                Assert.Equal(2, tabs.SelectedIndex);
+
+                tabs.SelectedIndex = 1;
+                Item(form, "mclose").PerformClick();
+                Assert.Equal("1,3", Titles(tabs));
+
+                // A double-click never closes the first tab.
+                tabs.SelectedIndex = 0;
+                Raise(form, "tabControl1_DoubleClick", tabs, EventArgs.Empty);
+                Assert.Equal("1,3", Titles(tabs));
+                tabs.SelectedIndex = 1;
+                Raise(form, "tabControl1_DoubleClick", tabs, EventArgs.Empty);
+                Assert.Equal("1", Titles(tabs));
+
+                WithTabs(form, 3);
+                Item(form, "关闭所有选项卡ToolStripMenuItem").PerformClick();
+                Assert.Equal(0, tabs.TabCount);
+                // With no tab left, closing the selected one is a no-op.
+                Item(form, "关闭选中选项卡ToolStripMenuItem").PerformClick();
+                Assert.Equal(0, tabs.TabCount);
+            }
+        }
+
+        [Fact]
+        public void TopMost_TogglesWithItsCheckMark()
+        {
+            using (var form = Open())
+            {
+                var item = Item(form, "窗体置前ToolStripMenuItem");
+                item.PerformClick();
+                Assert.True(form.TopMost && item.Checked);
+                item.PerformClick();
+                Assert.False(form.TopMost || item.Checked);
+            }
+        }
+
+        [Fact]
+        public void Zoom_ChecksTheChosenItemAndTakesItsPercentage()
+        {
+            using (var form = Open())
+            {
+                var items = Item(form, "放大与缩小ToolStripMenuItem").DropDownItems.Cast<ToolStripMenuItem>().ToList();
+                Assert.Equal(new[] { "toolStripMenuItem4" }, items.Where(i => i.Checked).Select(i => i.Name));
+
+                foreach (var (name, percent) in new[] { ("toolStripMenuItem2", 50), ("toolStripMenuItem5", 110), ("toolStripMenuItem9", 150) })
+                {
+                    // The page-side zoom is the engine's: Mono has none and says so.
+                    var host = Record.Exception(() => Item(form, name).PerformClick());
+                    Assert.True(host == null || host is NotSupportedException, host?.ToString());
+                    Assert.Equal(new[] { name }, items.Where(i => i.Checked).Select(i => i.Name));
+                    Assert.Equal(percent, Field<int>(form, "v"));
+                }
+            }
+        }
+
+        [Fact]
+        public void Tools_StartTheirPrograms()
+        {
+            string log = Path.GetTempFileName();
+            Environment.SetEnvironmentVariable("STUBS_LOG", log);
+            try
+            {
+                using (var form = Open())
+                {
+                    foreach (var name in new[] { "计算机", "记事本", "画图", "启动", "启动Excel", "启动PowerPoint", "抓图" })
+                    {
+                        Item(form, name + "ToolStripMenuItem").PerformClick();
+                    }
+                    var expected = new[] { "calc.exe", "notepad.exe", "mspaint.exe", "winword.exe", "Excel.exe", "POWERPNT.exe", "SnippingTool.exe" };
+                    for (int i = 0; i < 100 && File.ReadAllLines(log).Length < expected.Length; i++)
+                    {
+                        Thread.Sleep(100);
+                    }
+                    Assert.Equal(expected.OrderBy(n => n), File.ReadAllLines(log).Select(l => l.Split(' ')[0]).OrderBy(n => n));
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("STUBS_LOG", null);
+                File.Delete(log);
+            }
+        }
+
+        [Fact]
+        public void HomeRefreshStopAndHide_GoToTheCurrentTabAndTheForm()
+        {
+            using (var form = Open())
+            {
+                var pageItems = new[] { "首页ToolStripMenuItem1", "刷新ToolStripMenuItem", "mrefrash", "停止ToolStripMenuItem" };
+                foreach (var name in pageItems)
+                {
+                    Item(form, name).PerformClick();
+                }
+                Item(form, "隐藏窗体ToolStripMenuItem").PerformClick();
+                Assert.False(form.Visible);
+
+                // With every tab closed there is no current browser to go to.
+                Item(form, "关闭所有选项卡ToolStripMenuItem").PerformClick();
+                foreach (var name in pageItems)
+                {
+                    Assert.Throws<NullReferenceException>(() => Item(form, name).PerformClick());
+                }
+            }
+        }
+    }
+}
