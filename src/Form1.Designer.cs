@@ -70,6 +70,15 @@ namespace GALVENO.Winform
 			this.toolStripMenuItem10 = new System.Windows.Forms.ToolStripMenuItem();
 			this.停止ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.前一页面ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.后退ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.前进ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.复制ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.剪切ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.粘贴ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.全选ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.查找在当前页ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.mclosedAll = new System.Windows.Forms.ToolStripMenuItem();
+			this.notifyIcon1 = new System.Windows.Forms.NotifyIcon(this.components);
 			this.skinEngine1 = new Sunisoft.IrisSkin.SkinEngine(((System.ComponentModel.Component)(this)));
 			this.toolStripSeparator6 = new System.Windows.Forms.ToolStripSeparator();
 			this.menuStrip.SuspendLayout();
@@ -96,6 +105,7 @@ namespace GALVENO.Winform
             this.mclosedleft,
             this.mclosedright,
             this.mclosedOther,
+            this.mclosedAll,
             this.toolStripSeparator1,
             this.mrefrash});
 			this.menuStrip.Name = "contextMenuStrip1";
@@ -128,6 +138,13 @@ namespace GALVENO.Winform
 			this.mclosedOther.Size = new System.Drawing.Size(148, 22);
 			this.mclosedOther.Text = "关闭其他页签";
 			this.mclosedOther.Click += new System.EventHandler(this.mclosedOther_Click);
+			// 
+			// mclosedAll
+			// 
+			this.mclosedAll.Name = "mclosedAll";
+			this.mclosedAll.Size = new System.Drawing.Size(148, 22);
+			this.mclosedAll.Text = "关闭所有页签";
+			this.mclosedAll.Click += new System.EventHandler(this.mclosedAll_Click);
 			// 
 			// toolStripSeparator1
 			// 
@@ -169,6 +186,7 @@ namespace GALVENO.Winform
 			// 
 			// 全屏ToolStripMenuItem
 			// 
+			this.全屏ToolStripMenuItem.CheckOnClick = true;
 			this.全屏ToolStripMenuItem.Name = "全屏ToolStripMenuItem";
 			this.全屏ToolStripMenuItem.ShortcutKeyDisplayString = "(&Y)";
 			this.全屏ToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Y | System.Windows.Forms.Keys.Control)));
@@ -216,12 +234,14 @@ namespace GALVENO.Winform
 			this.ShowWindowMenuStrip.Name = "ShowWindowMenuStrip";
 			this.ShowWindowMenuStrip.Size = new System.Drawing.Size(124, 22);
 			this.ShowWindowMenuStrip.Text = "显示窗口";
+			this.ShowWindowMenuStrip.Click += new System.EventHandler(this.ShowWindowMenuStrip_Click);
 			// 
 			// OutSystemMenuStrip
 			// 
 			this.OutSystemMenuStrip.Name = "OutSystemMenuStrip";
 			this.OutSystemMenuStrip.Size = new System.Drawing.Size(124, 22);
 			this.OutSystemMenuStrip.Text = "退出系统";
+			this.OutSystemMenuStrip.Click += new System.EventHandler(this.OutSystemMenuStrip_Click);
 			// 
 			// statusStrip1
 			// 
@@ -400,6 +420,13 @@ namespace GALVENO.Winform
             this.隐藏窗体ToolStripMenuItem,
             this.放大与缩小ToolStripMenuItem,
             this.停止ToolStripMenuItem,
+            this.后退ToolStripMenuItem,
+            this.前进ToolStripMenuItem,
+            this.复制ToolStripMenuItem,
+            this.剪切ToolStripMenuItem,
+            this.粘贴ToolStripMenuItem,
+            this.全选ToolStripMenuItem,
+            this.查找在当前页ToolStripMenuItem,
             this.前一页面ToolStripMenuItem,
             this.后一页面ToolStripMenuItem,
             this.关闭所有选项卡ToolStripMenuItem,
@@ -517,6 +544,62 @@ namespace GALVENO.Winform
 			this.停止ToolStripMenuItem.Text = "停止";
 			this.停止ToolStripMenuItem.Click += new System.EventHandler(this.停止ToolStripMenuItem_Click);
 			// 
+			// 后退ToolStripMenuItem
+			// 
+			this.后退ToolStripMenuItem.Name = "后退ToolStripMenuItem";
+			this.后退ToolStripMenuItem.RightToLeft = System.Windows.Forms.RightToLeft.No;
+			this.后退ToolStripMenuItem.Size = new System.Drawing.Size(200, 22);
+			this.后退ToolStripMenuItem.Text = "后退";
+			this.后退ToolStripMenuItem.Click += new System.EventHandler(this.后退ToolStripMenuItem_Click);
+			// 
+			// 前进ToolStripMenuItem
+			// 
+			this.前进ToolStripMenuItem.Name = "前进ToolStripMenuItem";
+			this.前进ToolStripMenuItem.RightToLeft = System.Windows.Forms.RightToLeft.No;
+			this.前进ToolStripMenuItem.Size = new System.Drawing.Size(200, 22);
+			this.前进ToolStripMenuItem.Text = "前进";
+			this.前进ToolStripMenuItem.Click += new System.EventHandler(this.前进ToolStripMenuItem_Click);
+			// 
+			// 复制ToolStripMenuItem
+			// 
+			this.复制ToolStripMenuItem.Name = "复制ToolStripMenuItem";
+			this.复制ToolStripMenuItem.RightToLeft = System.Windows.Forms.RightToLeft.No;
+			this.复制ToolStripMenuItem.Size = new System.Drawing.Size(200, 22);
+			this.复制ToolStripMenuItem.Text = "复制";
+			this.复制ToolStripMenuItem.Click += new System.EventHandler(this.复制ToolStripMenuItem_Click);
+			// 
+			// 剪切ToolStripMenuItem
+			// 
+			this.剪切ToolStripMenuItem.Name = "剪切ToolStripMenuItem";
+			this.剪切ToolStripMenuItem.RightToLeft = System.Windows.Forms.RightToLeft.No;
+			this.剪切ToolStripMenuItem.Size = new System.Drawing.Size(200, 22);
+			this.剪切ToolStripMenuItem.Text = "剪切";
+			this.剪切ToolStripMenuItem.Click += new System.EventHandler(this.剪切ToolStripMenuItem_Click);
+			// 
+			// 粘贴ToolStripMenuItem
+			// 
+			this.粘贴ToolStripMenuItem.Name = "粘贴ToolStripMenuItem";
+			this.粘贴ToolStripMenuItem.RightToLeft = System.Windows.Forms.RightToLeft.No;
+			this.粘贴ToolStripMenuItem.Size = new System.Drawing.Size(200, 22);
+			this.粘贴ToolStripMenuItem.Text = "粘贴";
+			this.粘贴ToolStripMenuItem.Click += new System.EventHandler(this.粘贴ToolStripMenuItem_Click);
+			// 
+			// 全选ToolStripMenuItem
+			// 
+			this.全选ToolStripMenuItem.Name = "全选ToolStripMenuItem";
+			this.全选ToolStripMenuItem.RightToLeft = System.Windows.Forms.RightToLeft.No;
+			this.全选ToolStripMenuItem.Size = new System.Drawing.Size(200, 22);
+			this.全选ToolStripMenuItem.Text = "全选";
+			this.全选ToolStripMenuItem.Click += new System.EventHandler(this.全选ToolStripMenuItem_Click);
+			// 
+			// 查找在当前页ToolStripMenuItem
+			// 
+			this.查找在当前页ToolStripMenuItem.Name = "查找在当前页ToolStripMenuItem";
+			this.查找在当前页ToolStripMenuItem.RightToLeft = System.Windows.Forms.RightToLeft.No;
+			this.查找在当前页ToolStripMenuItem.Size = new System.Drawing.Size(200, 22);
+			this.查找在当前页ToolStripMenuItem.Text = "查找在当前页";
+			this.查找在当前页ToolStripMenuItem.Click += new System.EventHandler(this.查找在当前页ToolStripMenuItem_Click);
+			// 
 			// 前一页面ToolStripMenuItem
 			// 
 			this.前一页面ToolStripMenuItem.Name = "前一页面ToolStripMenuItem";
@@ -536,6 +619,14 @@ namespace GALVENO.Winform
 			// 
 			this.toolStripSeparator6.Name = "toolStripSeparator6";
 			this.toolStripSeparator6.Size = new System.Drawing.Size(149, 6);
+			// 
+			// notifyIcon1
+			// 
+			this.notifyIcon1.ContextMenuStrip = this.rightButtomMenuStrip;
+			this.notifyIcon1.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+			this.notifyIcon1.Text = "CI情报通";
+			this.notifyIcon1.Visible = true;
+			this.notifyIcon1.DoubleClick += new System.EventHandler(this.notifyIcon1_DoubleClick);
 			// 
 			// Form1
 			// 
@@ -610,6 +701,14 @@ namespace GALVENO.Winform
 		private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem10;
 		private System.Windows.Forms.ToolStripMenuItem 停止ToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem 前一页面ToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem 后退ToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem 前进ToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem 复制ToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem 剪切ToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem 粘贴ToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem 全选ToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem 查找在当前页ToolStripMenuItem;
+		private System.Windows.Forms.NotifyIcon notifyIcon1;
 		private Sunisoft.IrisSkin.SkinEngine skinEngine1;
 		private System.Xml.XmlDocument _xmlDoc;
 		private System.Xml.XmlNode currentNode;
@@ -618,6 +717,7 @@ namespace GALVENO.Winform
         private ToolStripMenuItem mclosedleft;
         private ToolStripMenuItem mclosedright;
         private ToolStripMenuItem mclosedOther;
+        private ToolStripMenuItem mclosedAll;
         private ToolStripSeparator toolStripSeparator6;
         private ToolStripSeparator toolStripSeparator1;
         object obj;

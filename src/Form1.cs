@@ -31,9 +31,6 @@ namespace GALVENO.Winform
         private void Form1_Load(object sender, EventArgs e)
         {
             Control.CheckForIllegalCrossThreadCalls = false;
-            // The config is read again here after the constructor's call, so the file is loaded
-            // twice at startup and a failure shows the message twice.
-            redexml();
             initMainForm();
             // These settings must follow initMainForm, which creates the tempBrowser instance; the
             // designer only declares the field.
@@ -172,11 +169,10 @@ namespace GALVENO.Winform
                 toolStripStatusLabel6.Text = per.ToString() + "%";
 
             }
-            else if (tempBrowser.ReadyState == WebBrowserReadyState.Complete)
+            else if (((WebBrowser)sender).ReadyState == WebBrowserReadyState.Complete)
             {
                 // The bar and label are hidden only when the last shown percentage was exactly
-                // 100%. The ReadyState tested above is that of the tempBrowser field, not of
-                // sender.
+                // 100%. The ReadyState tested above is that of the browser that raised the event.
                 if (toolStripStatusLabel6.Text == "100%")
                 {
                     // reset progress bar
@@ -502,8 +498,8 @@ namespace GALVENO.Winform
         // 全屏
         private void 全屏ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // The branch follows the item's Checked state at the time of the click; this handler
-            // never changes it.
+            // The item checks on click, so Checked is already flipped when this handler runs: each
+            // click switches between full screen and a sizable, maximized window.
             if (全屏ToolStripMenuItem.Checked)
             {
                 this.FormBorderStyle = FormBorderStyle.None;//设置窗口无边框

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -61,6 +62,27 @@ namespace GALVENO.Winform.Tests
                 tabs.TabPages[i].Text = i.ToString();
             }
             return tabs;
+        }
+
+        // Runs the action, closing each message box it shows; returns their texts.
+        static List<string> CloseMessageBoxes(Action action)
+        {
+            var texts = new List<string>();
+            using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        // Mono's message box keeps its text in this field.
+                        texts.Add((string)box.GetType().GetField("msgbox_text", Private).GetValue(box));
+                        box.Close();
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return texts;
         }
 
         static string Titles(TabControl tabs) => string.Join(",", tabs.TabPages.Cast<TabPage>().Select(t => t.Text));
@@ -207,6 +229,12 @@ namespace GALVENO.Winform.Tests
                 WithTabs(form, 3);
                 Item(form, "关闭所有选项卡ToolStripMenuItem").PerformClick();
                 Assert.Equal(0, tabs.TabCount);
+
+                Raise(form, "initMainForm");
+                WithTabs(form, 3);
+                Assert.Contains(Item(form, "mclosedAll"), Field<ContextMenuStrip>(form, "menuStrip").Items.Cast<ToolStripItem>());
+                Item(form, "mclosedAll").PerformClick();
+                Assert.Equal(0, tabs.TabCount);
                 // With no tab left, closing the selected one is a no-op.
                 Item(form, "关闭选中选项卡ToolStripMenuItem").PerformClick();
                 Assert.Equal(0, tabs.TabCount);
@@ -292,6 +320,124 @@ namespace GALVENO.Winform.Tests
                 {
                     Assert.Throws<NullReferenceException>(() => Item(form, name).PerformClick());
                 }
+            }
+        }
+
+        // Mono on 64-bit never reads a maximized window back as Maximized (it reads its
+        // _NET_WM_STATE atoms as 32-bit values), so the test reports the state that Windows would.
+        static void ReportMaximized(Form1 form)
+        {
+            var hwnd = typeof(Form).Assembly.GetType("System.Windows.Forms.Hwnd");
+            var window = hwnd.GetMethod("ObjectFromHandle", BindingFlags.Static | BindingFlags.Public).Invoke(null, new object[] { form.Handle });
+            hwnd.GetField("cached_window_state", Private).SetValue(window, FormWindowState.Maximized);
+        }
+
+        [Fact]
+        public void Tray_ShowsTheHiddenWindowAgain()
+        {
+            using (var form = Open())
+            {
+                var tray = Field<NotifyIcon>(form, "notifyIcon1");
+                Assert.Same(Field<ContextMenuStrip>(form, "rightButtomMenuStrip"), tray.ContextMenuStrip);
+
+                Item(form, "隐藏窗体ToolStripMenuItem").PerformClick();
+                Assert.False(form.Visible);
+                ReportMaximized(form);
+                typeof(NotifyIcon).GetMethod("OnDoubleClick", Private).Invoke(tray, new object[] { EventArgs.Empty });
+                Assert.True(form.Visible);
+
+                Item(form, "隐藏窗体ToolStripMenuItem").PerformClick();
+                ReportMaximized(form);
+                Item(form, "ShowWindowMenuStrip").PerformClick();
+                Assert.True(form.Visible);
+            }
+        }
+
+        const string ExitChild = "GALVENO_TEST_EXIT_CHILD";
+
+        [Fact]
+        public void TrayExit_EndsTheProgram()
+        {
+            if (Environment.GetEnvironmentVariable(ExitChild) != null)
+            {
+                // In the child run: 退出系统 must end this process before the test can fail.
+                var form = Open();
+                Console.WriteLine("clicking 退出系统");
+                Item(form, "OutSystemMenuStrip").PerformClick();
+                Assert.Fail("退出系统 left the program running");
+            }
+            var run = new ProcessStartInfo(Process.GetCurrentProcess().MainModule.FileName,
+                $"\"{typeof(Form1Tests).Assembly.Location}\" -method {typeof(Form1Tests).FullName}.{nameof(TrayExit_EndsTheProgram)}")
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true,
+                RedirectStandardError = true,
+            };
+            run.EnvironmentVariables[ExitChild] = "1";
+            using (var child = Process.Start(run))
+            {
+                string output = child.StandardOutput.ReadToEnd();
+                Assert.True(child.WaitForExit(60000));
+                // It ended at the click, before the runner could report the test (Mono may still
+                // crash in a finalizer on the way out, so the exit code is not looked at).
+                Assert.Contains("clicking 退出系统", output);
+                Assert.DoesNotContain("Total:", output);
+            }
+        }
+
+        [Fact]
+        public void PageCommands_GoToTheCurrentTabsBrowser()
+        {
+            using (var form = Open())
+            {
+                var menu = Item(form, "操作ToolStripMenuItem").DropDownItems.Cast<ToolStripItem>();
+                ToolStripItem Command(string text) => menu.Single(i => i.Text == text);
+
+                // The page has no document to select in (no engine).
+                Assert.Equal(new[] { "不能全选" }, CloseMessageBoxes(() => Command("全选").PerformClick()));
+                Command("查找在当前页").PerformClick();
+
+                Item(form, "关闭所有选项卡ToolStripMenuItem").PerformClick();
+                foreach (var text in new[] { "后退", "前进", "复制", "剪切", "粘贴" })
+                {
+                    Assert.Throws<NullReferenceException>(() => Command(text).PerformClick());
+                }
+            }
+        }
+
+        [Fact]
+        public void FullScreen_SwitchesOnAndBack()
+        {
+            using (var form = Open())
+            {
+                var item = Item(form, "全屏ToolStripMenuItem");
+                item.PerformClick();
+                Assert.Equal(FormBorderStyle.None, form.FormBorderStyle);
+                Assert.Equal(SystemInformation.VirtualScreen.Size, form.Size);
+
+                item.PerformClick();
+                Assert.Equal(FormBorderStyle.Sizable, form.FormBorderStyle);
+            }
+        }
+
+        [Fact]
+        public void MissingConfig_ShowsTheMessageOnceAndStillOpensTheTab()
+        {
+            string config = Application.StartupPath + "/XMLFileInfo.xml";
+            File.Move(config, config + ".away");
+            try
+            {
+                Form1 form = null;
+                var shown = CloseMessageBoxes(() => form = Open());
+                using (form)
+                {
+                    Assert.Equal(new[] { "xml读取信息失败！" }, shown);
+                    Assert.Equal(1, Tabs(form).TabCount);
+                }
+            }
+            finally
+            {
+                File.Move(config + ".away", config);
             }
         }
     }
