@@ -178,8 +178,9 @@ namespace GALVENO.Winform
 			// 窗体置前ToolStripMenuItem
 			// 
 			this.窗体置前ToolStripMenuItem.Name = "窗体置前ToolStripMenuItem";
-			this.窗体置前ToolStripMenuItem.ShortcutKeyDisplayString = "(&X)";
-			this.窗体置前ToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.X | System.Windows.Forms.Keys.Control)));
+			this.窗体置前ToolStripMenuItem.ShortcutKeyDisplayString = "Ctrl+Shift+X";
+			this.窗体置前ToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)(((System.Windows.Forms.Keys.X | System.Windows.Forms.Keys.Shift)
+						| System.Windows.Forms.Keys.Control)));
 			this.窗体置前ToolStripMenuItem.Size = new System.Drawing.Size(200, 22);
 			this.窗体置前ToolStripMenuItem.Text = "窗体置前";
 			this.窗体置前ToolStripMenuItem.Click += new System.EventHandler(this.窗体置前ToolStripMenuItem_Click);
@@ -269,8 +270,9 @@ namespace GALVENO.Winform
 			// 
 			this.关闭所有选项卡ToolStripMenuItem.Name = "关闭所有选项卡ToolStripMenuItem";
 			this.关闭所有选项卡ToolStripMenuItem.RightToLeft = System.Windows.Forms.RightToLeft.No;
-			this.关闭所有选项卡ToolStripMenuItem.ShortcutKeyDisplayString = "(&V)";
-			this.关闭所有选项卡ToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.V | System.Windows.Forms.Keys.Control)));
+			this.关闭所有选项卡ToolStripMenuItem.ShortcutKeyDisplayString = "Ctrl+Shift+V";
+			this.关闭所有选项卡ToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)(((System.Windows.Forms.Keys.V | System.Windows.Forms.Keys.Shift)
+						| System.Windows.Forms.Keys.Control)));
 			this.关闭所有选项卡ToolStripMenuItem.Size = new System.Drawing.Size(200, 22);
 			this.关闭所有选项卡ToolStripMenuItem.Text = "关闭所有选项卡";
 			this.关闭所有选项卡ToolStripMenuItem.Click += new System.EventHandler(this.关闭所有选项卡ToolStripMenuItem_Click);
@@ -354,8 +356,9 @@ namespace GALVENO.Winform
 			// 
 			this.计算机ToolStripMenuItem.Name = "计算机ToolStripMenuItem";
 			this.计算机ToolStripMenuItem.RightToLeft = System.Windows.Forms.RightToLeft.No;
-			this.计算机ToolStripMenuItem.ShortcutKeyDisplayString = "(&C)";
-			this.计算机ToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.C | System.Windows.Forms.Keys.Control)));
+			this.计算机ToolStripMenuItem.ShortcutKeyDisplayString = "Ctrl+Shift+C";
+			this.计算机ToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)(((System.Windows.Forms.Keys.C | System.Windows.Forms.Keys.Shift)
+						| System.Windows.Forms.Keys.Control)));
 			this.计算机ToolStripMenuItem.Size = new System.Drawing.Size(178, 22);
 			this.计算机ToolStripMenuItem.Text = "计算机";
 			this.计算机ToolStripMenuItem.Click += new System.EventHandler(this.计算机ToolStripMenuItem_Click);
@@ -388,8 +391,9 @@ namespace GALVENO.Winform
 			// 
 			this.在线帮助ToolStripMenuItem.Name = "在线帮助ToolStripMenuItem";
 			this.在线帮助ToolStripMenuItem.RightToLeft = System.Windows.Forms.RightToLeft.No;
-			this.在线帮助ToolStripMenuItem.ShortcutKeyDisplayString = "(&Y)";
-			this.在线帮助ToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Y | System.Windows.Forms.Keys.Control)));
+			this.在线帮助ToolStripMenuItem.ShortcutKeyDisplayString = "Ctrl+Shift+Y";
+			this.在线帮助ToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)(((System.Windows.Forms.Keys.Y | System.Windows.Forms.Keys.Shift)
+						| System.Windows.Forms.Keys.Control)));
 			this.在线帮助ToolStripMenuItem.Size = new System.Drawing.Size(147, 22);
 			this.在线帮助ToolStripMenuItem.Text = "在线帮助";
 			// 
@@ -397,8 +401,9 @@ namespace GALVENO.Winform
 			// 
 			this.关注中商ToolStripMenuItem.Name = "关注中商ToolStripMenuItem";
 			this.关注中商ToolStripMenuItem.RightToLeft = System.Windows.Forms.RightToLeft.No;
-			this.关注中商ToolStripMenuItem.ShortcutKeyDisplayString = "(&Z)";
-			this.关注中商ToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Z | System.Windows.Forms.Keys.Control)));
+			this.关注中商ToolStripMenuItem.ShortcutKeyDisplayString = "Ctrl+Shift+Z";
+			this.关注中商ToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)(((System.Windows.Forms.Keys.Z | System.Windows.Forms.Keys.Shift)
+						| System.Windows.Forms.Keys.Control)));
 			this.关注中商ToolStripMenuItem.Size = new System.Drawing.Size(147, 22);
 			this.关注中商ToolStripMenuItem.Text = "关注我们";
 			// 

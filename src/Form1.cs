@@ -137,9 +137,9 @@ namespace GALVENO.Winform
         private WebBrowser getCurrentBrowser()
         {
             //返回当前选项卡中的浏览器
-            WebBrowser browser = (WebBrowser)tabControl1.SelectedTab.Controls[0];
+            WebBrowser browser = (WebBrowser)tabControl1.SelectedTab?.Controls[0];
             // The browser is assumed to be the first control on the selected tab. With every tab
-            // closed, SelectedTab is null and the line above throws.
+            // closed there is no selected tab and null is returned: the page commands do nothing.
             return browser;
         }
 
@@ -156,12 +156,13 @@ namespace GALVENO.Winform
             // the completion check.
             if (0 < e.CurrentProgress && 0 < e.MaximumProgress)
             {
-                // PerformStep adds Step to Value and the bar stops at Maximum, so per stays within
-                // 0 to 100. Minimum stays 0 and Maximum is positive here, so the division below
-                // never divides by zero. With Maximum 10000 and a first CurrentProgress of 2500,
-                // Value becomes 2500 and the label shows 25%.
+                // CurrentProgress is the progress so far, not an increment: Step is its distance
+                // from Value, so PerformStep moves the bar to it and stops at Maximum, and per stays
+                // within 0 to 100. Minimum stays 0 and Maximum is positive here, so the division
+                // below never divides by zero. With Maximum 10000, CurrentProgress 2500 and then
+                // 5000 show 25% and then 50%.
                 toolStripProgressBar2.Maximum = Convert.ToInt32(e.MaximumProgress);
-                toolStripProgressBar2.Step = Convert.ToInt32(e.CurrentProgress);
+                toolStripProgressBar2.Step = Convert.ToInt32(e.CurrentProgress) - toolStripProgressBar2.Value;
                 toolStripProgressBar2.PerformStep();
 
                 //防止超过100，因为只要e.CurrentProgress的值大于或者等于e.MaximumProgress的值就等于100%
@@ -293,7 +294,7 @@ namespace GALVENO.Winform
         private void 首页ToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             //导航主页
-            this.getCurrentBrowser().Url = new Uri("http://sys.portal.example/index.aspx");
+            this.getCurrentBrowser()?.Navigate(new Uri("http://sys.portal.example/index.aspx"));
         }
 
         /* 右键菜单
@@ -303,41 +304,41 @@ namespace GALVENO.Winform
         private void 后退ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             //move back
-            this.getCurrentBrowser().GoBack();
+            this.getCurrentBrowser()?.GoBack();
         }
 
         // 前进
         private void 前进ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             //move forward
-            this.getCurrentBrowser().GoForward();
+            this.getCurrentBrowser()?.GoForward();
         }
 
         // 刷新
         private void 刷新ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             //刷新页面
-            this.getCurrentBrowser().Refresh();
+            this.getCurrentBrowser()?.Refresh();
         }
 
         // 复制
         private void 复制ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             //可执行命令用来对文档执行命令。命令包括打印文档、复制当前选择对象等
-            this.getCurrentBrowser().Document.ExecCommand("Copy", true, 1);
+            this.getCurrentBrowser()?.Document.ExecCommand("Copy", true, 1);
         }
         // 剪切
         private void 剪切ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             //可执行命令用来对文档执行命令
-            this.getCurrentBrowser().Document.ExecCommand("Cut", true, 1);
+            this.getCurrentBrowser()?.Document.ExecCommand("Cut", true, 1);
         }
 
         // 粘贴
         private void 粘贴ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             //对文档执行命令
-            this.getCurrentBrowser().Document.ExecCommand("Paste", true, 1);
+            this.getCurrentBrowser()?.Document.ExecCommand("Paste", true, 1);
         }
         // 全选
         private void 全选ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -372,7 +373,7 @@ namespace GALVENO.Winform
         private void 停止ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             //停止当前页面加载
-            this.getCurrentBrowser().Stop();
+            this.getCurrentBrowser()?.Stop();
         }
 
 
@@ -440,8 +441,8 @@ namespace GALVENO.Winform
             v = int.Parse(item.Text.Replace("&", "").TrimEnd('%'));
             value = v;
             //ExecWB(OLECMDID_OPTICAL_ZOOM = 63, OLECMDEXECOPT_DONTPROMPTUSER = 2, ref value, ref obj)
-            object activeX = this.getCurrentBrowser().ActiveXInstance;
-            activeX.GetType().InvokeMember("ExecWB", System.Reflection.BindingFlags.InvokeMethod, null, activeX, new object[] { 63, 2, value, obj });
+            object activeX = this.getCurrentBrowser()?.ActiveXInstance;
+            activeX?.GetType().InvokeMember("ExecWB", System.Reflection.BindingFlags.InvokeMethod, null, activeX, new object[] { 63, 2, value, obj });
         }
 
         // “操作” 菜单
@@ -514,6 +515,8 @@ namespace GALVENO.Winform
             }
             else
             {
+                this.MaximumSize = System.Drawing.Size.Empty;//取消窗口最大尺寸
+                this.MinimumSize = System.Drawing.Size.Empty;//取消窗口最小尺寸
                 this.WindowState = FormWindowState.Maximized;
                 this.FormBorderStyle = FormBorderStyle.Sizable;
                 this.TopMost = false;
@@ -565,8 +568,12 @@ namespace GALVENO.Winform
         private void 抓图ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             String str = Application.StartupPath;
-            // Starts whatever program the FileUrl node of the config names.
-            System.Diagnostics.Process.Start(_localXmlFileUrl);
+            // Starts whatever program the FileUrl node of the config names; none was read when the
+            // config failed to load.
+            if (_localXmlFileUrl != null)
+            {
+                System.Diagnostics.Process.Start(_localXmlFileUrl);
+            }
         }
 
 
@@ -616,14 +623,14 @@ namespace GALVENO.Winform
         // 显示窗口
         private void ShowWindows()
         {
-            // A window in normal state is minimized and hidden, so this call toggles it; a
-            // minimized or maximized window is shown maximized and activated.
-            if (this.WindowState == FormWindowState.Normal)
+            // A shown window in normal state is minimized and hidden, so this call toggles it; a
+            // hidden, minimized or maximized window is shown maximized and activated.
+            if (this.WindowState == FormWindowState.Normal && this.Visible)
             {
                 this.WindowState = FormWindowState.Minimized;
                 this.Hide();
             }
-            else if (this.WindowState == FormWindowState.Minimized)
+            else if (this.WindowState == FormWindowState.Minimized || !this.Visible)
             {
                 this.Show();
                 this.WindowState = FormWindowState.Maximized;
@@ -661,7 +668,7 @@ namespace GALVENO.Winform
         private void mrefrash_Click(object sender, EventArgs e)
         {
            //刷新页面
-           this.getCurrentBrowser().Refresh();
+           this.getCurrentBrowser()?.Refresh();
         }
 
         // 关闭左侧页签

@@ -133,6 +133,10 @@ namespace GALVENO.Winform.Tests
                 Assert.Equal("25%", percent.Text);
                 Assert.True(bar.Visible && percent.Visible);
 
+                // The progress is cumulative: 5000 of 10000 is half, whatever came before.
+                Raise(form, "tempBrowser_ProgressChanged", browser, new WebBrowserProgressChangedEventArgs(5000, 10000));
+                Assert.Equal("50%", percent.Text);
+
                 Raise(form, "tempBrowser_ProgressChanged", browser, new WebBrowserProgressChangedEventArgs(10000, 10000));
                 Assert.Equal("100%", percent.Text);
 
@@ -270,6 +274,11 @@ namespace GALVENO.Winform.Tests
                     Assert.Equal(new[] { name }, items.Where(i => i.Checked).Select(i => i.Name));
                     Assert.Equal(percent, Field<int>(form, "v"));
                 }
+
+                // With every tab closed there is no page to zoom.
+                Item(form, "关闭所有选项卡ToolStripMenuItem").PerformClick();
+                Item(form, "toolStripMenuItem3").PerformClick();
+                Assert.Equal(75, Field<int>(form, "v"));
             }
         }
 
@@ -314,12 +323,13 @@ namespace GALVENO.Winform.Tests
                 Item(form, "隐藏窗体ToolStripMenuItem").PerformClick();
                 Assert.False(form.Visible);
 
-                // With every tab closed there is no current browser to go to.
+                // With every tab closed there is no current browser, and the commands do nothing.
                 Item(form, "关闭所有选项卡ToolStripMenuItem").PerformClick();
                 foreach (var name in pageItems)
                 {
-                    Assert.Throws<NullReferenceException>(() => Item(form, name).PerformClick());
+                    Item(form, name).PerformClick();
                 }
+                Assert.Equal(0, Tabs(form).TabCount);
             }
         }
 
@@ -340,9 +350,9 @@ namespace GALVENO.Winform.Tests
                 var tray = Field<NotifyIcon>(form, "notifyIcon1");
                 Assert.Same(Field<ContextMenuStrip>(form, "rightButtomMenuStrip"), tray.ContextMenuStrip);
 
+                // A window hidden in normal state comes back too.
                 Item(form, "隐藏窗体ToolStripMenuItem").PerformClick();
                 Assert.False(form.Visible);
-                ReportMaximized(form);
                 typeof(NotifyIcon).GetMethod("OnDoubleClick", Private).Invoke(tray, new object[] { EventArgs.Empty });
                 Assert.True(form.Visible);
 
@@ -350,6 +360,34 @@ namespace GALVENO.Winform.Tests
                 ReportMaximized(form);
                 Item(form, "ShowWindowMenuStrip").PerformClick();
                 Assert.True(form.Visible);
+            }
+        }
+
+        // Sends a shortcut the way it comes while the page has the focus; true if a menu item took it.
+        static bool Press(Form1 form, Keys keys)
+        {
+            var browser = Browser(Tabs(form).SelectedTab);
+            var args = new object[] { new Message { HWnd = browser.Handle }, keys };
+            return (bool)typeof(Control).GetMethod("ProcessCmdKey", Private).Invoke(browser, args);
+        }
+
+        [Fact]
+        public void Shortcuts_LeaveCopyCutAndPasteToThePage()
+        {
+            using (var form = Open())
+            {
+                foreach (var letter in new[] { Keys.C, Keys.X, Keys.V })
+                {
+                    Assert.False(Press(form, Keys.Control | letter), "Ctrl+" + letter);
+                }
+                Assert.Equal(1, Tabs(form).TabCount);
+                Assert.False(form.TopMost);
+
+                // 窗体置前 and 关闭所有选项卡 keep their letters, with Shift.
+                Assert.True(Press(form, Keys.Control | Keys.Shift | Keys.X));
+                Assert.True(form.TopMost);
+                Assert.True(Press(form, Keys.Control | Keys.Shift | Keys.V));
+                Assert.Equal(0, Tabs(form).TabCount);
             }
         }
 
@@ -400,7 +438,7 @@ namespace GALVENO.Winform.Tests
                 Item(form, "关闭所有选项卡ToolStripMenuItem").PerformClick();
                 foreach (var text in new[] { "后退", "前进", "复制", "剪切", "粘贴" })
                 {
-                    Assert.Throws<NullReferenceException>(() => Command(text).PerformClick());
+                    Command(text).PerformClick();
                 }
             }
         }
