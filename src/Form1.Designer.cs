@@ -20,7 +20,7 @@ namespace GALVENO.Winform
 			this.components = new System.ComponentModel.Container();
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
 			this.tabControl1 = new System.Windows.Forms.TabControl();
-			this.menuStrip = new System.Windows.Forms.ContextMenuStrip(this.components);
+			this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
 			this.mclose = new System.Windows.Forms.ToolStripMenuItem();
 			this.mclosedleft = new System.Windows.Forms.ToolStripMenuItem();
 			this.mclosedright = new System.Windows.Forms.ToolStripMenuItem();
@@ -81,7 +81,7 @@ namespace GALVENO.Winform
 			this.notifyIcon1 = new System.Windows.Forms.NotifyIcon(this.components);
 			this.skinEngine1 = new Sunisoft.IrisSkin.SkinEngine(((System.ComponentModel.Component)(this)));
 			this.toolStripSeparator6 = new System.Windows.Forms.ToolStripSeparator();
-			this.menuStrip.SuspendLayout();
+			this.contextMenuStrip1.SuspendLayout();
 			this.rightButtomMenuStrip.SuspendLayout();
 			this.statusStrip1.SuspendLayout();
 			this.menuStrip1.SuspendLayout();
@@ -89,7 +89,7 @@ namespace GALVENO.Winform
 			// 
 			// tabControl1
 			// 
-			this.tabControl1.ContextMenuStrip = this.menuStrip;
+			this.tabControl1.ContextMenuStrip = this.contextMenuStrip1;
 			this.tabControl1.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.tabControl1.Location = new System.Drawing.Point(0, 25);
 			this.tabControl1.Name = "tabControl1";
@@ -98,9 +98,9 @@ namespace GALVENO.Winform
 			this.tabControl1.TabIndex = 8;
 			this.tabControl1.DoubleClick += new System.EventHandler(this.tabControl1_DoubleClick);
 			// 
-			// menuStrip
+			// contextMenuStrip1
 			// 
-			this.menuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+			this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.mclose,
             this.mclosedleft,
             this.mclosedright,
@@ -108,8 +108,8 @@ namespace GALVENO.Winform
             this.mclosedAll,
             this.toolStripSeparator1,
             this.mrefrash});
-			this.menuStrip.Name = "contextMenuStrip1";
-			this.menuStrip.Size = new System.Drawing.Size(149, 120);
+			this.contextMenuStrip1.Name = "contextMenuStrip1";
+			this.contextMenuStrip1.Size = new System.Drawing.Size(149, 120);
 			// 
 			// mclose
 			// 
@@ -649,7 +649,7 @@ namespace GALVENO.Winform
 			this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
 			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form1_FormClosing);
 			this.Load += new System.EventHandler(this.Form1_Load);
-			this.menuStrip.ResumeLayout(false);
+			this.contextMenuStrip1.ResumeLayout(false);
 			this.rightButtomMenuStrip.ResumeLayout(false);
 			this.statusStrip1.ResumeLayout(false);
 			this.statusStrip1.PerformLayout();
@@ -660,7 +660,7 @@ namespace GALVENO.Winform
 
 		}
 		private System.Windows.Forms.TabControl tabControl1;
-		private System.Windows.Forms.ContextMenuStrip menuStrip;
+		private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
 		private System.Windows.Forms.ToolStripMenuItem mclose;
 		private System.Windows.Forms.ToolStripMenuItem mrefrash;
 		private System.Windows.Forms.ToolStripMenuItem 刷新ToolStripMenuItem;

@@ -236,7 +236,7 @@ namespace GALVENO.Winform.Tests
 
                 Raise(form, "initMainForm");
                 WithTabs(form, 3);
-                Assert.Contains(Item(form, "mclosedAll"), Field<ContextMenuStrip>(form, "menuStrip").Items.Cast<ToolStripItem>());
+                Assert.Contains(Item(form, "mclosedAll"), Field<ContextMenuStrip>(form, "contextMenuStrip1").Items.Cast<ToolStripItem>());
                 Item(form, "mclosedAll").PerformClick();
                 Assert.Equal(0, tabs.TabCount);
                 // With no tab left, closing the selected one is a no-op.
