@@ -9,11 +9,11 @@ namespace GALVENO.Winform
         /// <summary>
         /// The config file is looked up beside the executable, not in the working directory.
         /// </summary>
-        private string s = Application.StartupPath + "\\XMLFileInfo.xml";
+        private string _xmlFilePath = Application.StartupPath + "\\XMLFileInfo.xml";
         private string _localXmlUrl = null;
         private string _localXmlFileUrl = null;
         private int TITLE_COUNT = 8;
-        private int v = 100;
+        private int _zoomPercent = 100;
 
         public Form1()
         {
@@ -54,7 +54,7 @@ namespace GALVENO.Winform
                 // A missing file, bad XML or a missing Url or FileUrl node lands in the catch and
                 // shows a message. Fields not yet read keep their earlier values, which are null
                 // on the first call.
-                _xmlDoc.Load(s);
+                _xmlDoc.Load(_xmlFilePath);
                 currentNode = _xmlDoc.DocumentElement;
                 currentNode = _xmlDoc.SelectSingleNode("Config/Soft/Url");
                 _localXmlUrl = currentNode.InnerText;
@@ -438,8 +438,8 @@ namespace GALVENO.Winform
             {
                 zoomItem.Checked = (zoomItem == item);
             }
-            v = int.Parse(item.Text.Replace("&", "").TrimEnd('%'));
-            value = v;
+            _zoomPercent = int.Parse(item.Text.Replace("&", "").TrimEnd('%'));
+            value = _zoomPercent;
             //ExecWB(OLECMDID_OPTICAL_ZOOM = 63, OLECMDEXECOPT_DONTPROMPTUSER = 2, ref value, ref obj)
             object activeX = this.getCurrentBrowser()?.ActiveXInstance;
             activeX?.GetType().InvokeMember("ExecWB", System.Reflection.BindingFlags.InvokeMethod, null, activeX, new object[] { 63, 2, value, obj });

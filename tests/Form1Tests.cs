@@ -272,13 +272,13 @@ namespace GALVENO.Winform.Tests
                     var host = Record.Exception(() => Item(form, name).PerformClick());
                     Assert.True(host == null || host is NotSupportedException, host?.ToString());
                     Assert.Equal(new[] { name }, items.Where(i => i.Checked).Select(i => i.Name));
-                    Assert.Equal(percent, Field<int>(form, "v"));
+                    Assert.Equal(percent, Field<int>(form, "_zoomPercent"));
                 }
 
                 // With every tab closed there is no page to zoom.
                 Item(form, "关闭所有选项卡ToolStripMenuItem").PerformClick();
                 Item(form, "toolStripMenuItem3").PerformClick();
-                Assert.Equal(75, Field<int>(form, "v"));
+                Assert.Equal(75, Field<int>(form, "_zoomPercent"));
             }
         }
 
