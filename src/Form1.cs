@@ -55,7 +55,6 @@ namespace GALVENO.Winform
                 // shows a message. Fields not yet read keep their earlier values, which are null
                 // on the first call.
                 _xmlDoc.Load(_xmlFilePath);
-                currentNode = _xmlDoc.DocumentElement;
                 currentNode = _xmlDoc.SelectSingleNode("Config/Soft/Url");
                 _localXmlUrl = currentNode.InnerText;
                 currentNode = _xmlDoc.SelectSingleNode("Config/Soft/FileUrl");
@@ -137,10 +136,9 @@ namespace GALVENO.Winform
         private WebBrowser getCurrentBrowser()
         {
             //返回当前选项卡中的浏览器
-            WebBrowser browser = (WebBrowser)tabControl1.SelectedTab?.Controls[0];
             // The browser is assumed to be the first control on the selected tab. With every tab
             // closed there is no selected tab and null is returned: the page commands do nothing.
-            return browser;
+            return (WebBrowser)tabControl1.SelectedTab?.Controls[0];
         }
 
         // tempBrowser_ProgressChanged登录网页的绝对进度跟新事件
@@ -188,8 +186,6 @@ namespace GALVENO.Winform
         // 新窗口处理
         private void tempBrowser_NewWindow(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            WebBrowser Browser = (WebBrowser)sender;
-            TabPage tabPage = (TabPage)Browser.Parent;
             // The new tab's address is the sender's StatusText, the status text it last reported,
             // not a value from the event arguments.
             string newOpenWindowLink = ((WebBrowser)sender).StatusText;
@@ -567,7 +563,6 @@ namespace GALVENO.Winform
         // 抓图
         private void 抓图ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            String str = Application.StartupPath;
             // Starts whatever program the FileUrl node of the config names; none was read when the
             // config failed to load.
             if (_localXmlFileUrl != null)
