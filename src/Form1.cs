@@ -122,11 +122,11 @@ namespace GALVENO.Winform
         private void tempBrowser_Navigated(object sender, WebBrowserNavigatedEventArgs e)
         {
             //定义变量获取发送url选项的内容。
-            WebBrowser tempBrowser = (WebBrowser)sender;
+            WebBrowser browser = (WebBrowser)sender;
             // Each browser must sit directly on a TabPage, otherwise this cast fails.
-            TabPage tabPage = (TabPage)tempBrowser.Parent;
+            TabPage tabPage = (TabPage)browser.Parent;
             //获取浏览当前网页的标题，用于页签上的链接文本
-            tabPage.Text = newstring(tempBrowser.DocumentTitle);
+            tabPage.Text = newstring(browser.DocumentTitle);
         }
 
 
